@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+using XmlSplitter.XmlSplitters;
+
+namespace XmlSplitter.XmlTypes
+{
+    /// <summary>
+    /// СОХОН ЕГРН
+    /// </summary>
+    public class SohonEgrnType : XmlBaseType
+    {
+        /// <summary>
+        /// This name is the lookup key in GetXmlTypeByName, compared ignoring case.
+        /// </summary>
+        public override string Name
+        {
+            get
+            {
+                return "СОХОН ЕГРН";
+            }
+        }
+
+        public override List<string> XslLinks
+        {
+            get
+            {
+                // This element name is matched in place of a stylesheet address.
+                return _XslLinks ?? (_XslLinks = new List<string>() { "<extract_base_params_land>" });
+            }
+        }
+
+        private List<string> _XslLinks;
+
+        public override List<XmlFileSplitter> Splitters
+        {
+            get
+            {
+                // The splitter set is identical to ZuEgrnType's, so only the marker element tells
+                // the two apart.
+                return _Splitters ?? (_Splitters = new List<XmlFileSplitter>()
+                {
+                    new object_part(),
+                    new contour(),
+                    new border()
+                });
+            }
+        }
+
+        private List<XmlFileSplitter> _Splitters;
+    }
+}
