@@ -103,12 +103,13 @@ namespace XmlSplitter.Code
                     if (startTagPosition != -1 && endTagPosition != -1)
                         break;
                     string block = localReader.ReadBlock();
-                    // Only closing splitter tags after the parent start tag in a block are
-                    // counted; a block with no parent start tag is passed whole to
-                    // GetTextAfterStartTag.
-                    splittersCount += StaticFunc.GetSubstringCount(
-                        TagsFunc.GetTextAfterStartTag(block, parentTag),
-                        splitter.Tag.EndSintax());
+                    // Only closing splitter tags inside the parent section are counted: blocks
+                    // before its start tag count nothing, and a block with its end tag counts
+                    // only the text before it.
+                    if (startTagPosition != -1 || TagsFunc.GetStartTagIndex(block, parentTag) != -1)
+                        splittersCount += StaticFunc.GetSubstringCount(
+                            TagsFunc.GetTextBeforeEndTag(TagsFunc.GetTextAfterStartTag(block, parentTag), parentTag),
+                            splitter.Tag.EndSintax());
                     StaticVars.ThreadPositon = localReader.Position;
                     if (startTagPosition == -1)
                     {

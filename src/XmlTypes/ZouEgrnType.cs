@@ -38,9 +38,9 @@ namespace XmlSplitter.XmlTypes
                 // The list is created once on first access and reused after that.
                 return _Splitters ?? (_Splitters = new List<XmlFileSplitter>()
                 {
-                    new zones_and_territories(),
-                    new coastline(),
-                    new surveying_project()
+                    new zones_and_territories_record(),
+                    new coastline_record(),
+                    new surveying_project_record()
                 });
             }
         }
