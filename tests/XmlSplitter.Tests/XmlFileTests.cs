@@ -55,11 +55,6 @@ namespace XmlSplitter.Tests
             return a_File.SplitTasks.Single(x => x.Splitter.ParentTag == a_ParentTag);
         }
 
-        private static XDocument Load(string a_Path)
-        {
-            return XDocument.Load(a_Path);
-        }
-
         [Fact]
         public void DetectsTypeByStylesheetOrRootElement()
         {
@@ -96,7 +91,7 @@ namespace XmlSplitter.Tests
             Assert.True(file.SplitBySplitter(Path.Combine(_Dir, "out"), task, ProcessSplitDialog.GetIgnoreTags(task, file.SplitTasks, file.TypeName)));
 
             Assert.Equal(new[] { "kpt_Parcels.xml" }, Directory.GetFiles(Path.Combine(_Dir, "out")).Select(Path.GetFileName));
-            var doc = Load(Path.Combine(_Dir, "out", "kpt_Parcels.xml"));
+            var doc = XDocument.Load(Path.Combine(_Dir, "out", "kpt_Parcels.xml"));
             Assert.Equal("KPT", doc.Root.Name.LocalName);
             Assert.Equal(7, doc.Descendants("Parcel").Count());
             Assert.Equal(1500, doc.Descendants("Note").Last().Value.Length);
@@ -116,7 +111,7 @@ namespace XmlSplitter.Tests
             Assert.True(file.SplitBySplitter(Path.Combine(_Dir, "out"), task, ProcessSplitDialog.GetIgnoreTags(task, file.SplitTasks, file.TypeName)));
 
             var counts = Enumerable.Range(1, 3)
-                .Select(i => Load(Path.Combine(_Dir, "out", $"kpt_Parcels_{i}.xml")).Descendants("Parcel").Count());
+                .Select(i => XDocument.Load(Path.Combine(_Dir, "out", $"kpt_Parcels_{i}.xml")).Descendants("Parcel").Count());
             Assert.Equal(new[] { 3, 3, 1 }, counts);
             Assert.Equal(3, Directory.GetFiles(Path.Combine(_Dir, "out")).Length);
         }
@@ -131,7 +126,7 @@ namespace XmlSplitter.Tests
             // Выгрузка в директорию исходного файла: имя делается уникальным
             Assert.True(file.SplitBySplitter(_Dir, task, ProcessSplitDialog.GetIgnoreTags(task, file.SplitTasks, file.TypeName)));
 
-            Assert.Equal(7, Load(Path.Combine(_Dir, "kpt (1).xml")).Descendants("Parcel").Count());
+            Assert.Equal(7, XDocument.Load(Path.Combine(_Dir, "kpt (1).xml")).Descendants("Parcel").Count());
             Assert.Equal(2, Directory.GetFiles(_Dir).Length);
         }
 
@@ -148,7 +143,7 @@ namespace XmlSplitter.Tests
             Assert.Equal(new[] { "SpatialData" }, ignoreTags);
 
             Assert.True(file.SplitBySplitter(Path.Combine(_Dir, "out"), task, ignoreTags));
-            var doc = Load(Path.Combine(_Dir, "out", "kpt_Parcels.xml"));
+            var doc = XDocument.Load(Path.Combine(_Dir, "out", "kpt_Parcels.xml"));
             Assert.Equal(2, doc.Descendants("Bound").Count());
             Assert.Empty(doc.Descendants("SpatialData"));
         }
