@@ -168,6 +168,8 @@ namespace XmlSplitter.Code
         /// </summary>
         public bool SplitBySplitter(string a_OutDir, SplitTask a_SplitTask, List<string> a_IgnoreTags)
         {
+            XmlBlockReader reader = null;
+            List<PartFileWriter> partFiles = new List<PartFileWriter>();
             try
             {
                 //реквизиты задания
@@ -175,7 +177,7 @@ namespace XmlSplitter.Code
                 int splitterPerFile = a_SplitTask.CountPerFile;
 
                 //входные данные
-                XmlBlockReader reader = new XmlBlockReader(1000, FileName);
+                reader = new XmlBlockReader(1000, FileName);
                 bool readSplitter = true;
                 string splitterTag = splitter.Tag;
 
@@ -183,7 +185,7 @@ namespace XmlSplitter.Code
                 int curSplitter = 0;
                 int curFile = 0;
                 int allCount = a_SplitTask.AllCount;
-                List<PartFileWriter> partFiles = GetPartWriters(a_OutDir, a_SplitTask, allCount);
+                partFiles = GetPartWriters(a_OutDir, a_SplitTask, allCount);
 
                 // When the section is not divided, one writer holds all records, so the per-file
                 // limit equals the total.
@@ -196,8 +198,8 @@ namespace XmlSplitter.Code
                 string exceedStr = string.Empty;
                 StaticVars.ThreadPositon = 0;
                 // Text left after a closing splitter tag must still be processed after the reader
-                // reaches end of file.
-                while (!reader.Eof || !string.IsNullOrEmpty(exceedStr))
+                // reaches end of file; a leftover of whitespace alone is dropped, as below.
+                while (!reader.Eof || !string.IsNullOrWhiteSpace(exceedStr))
                 {
                     string block;
                     if (!String.IsNullOrWhiteSpace(exceedStr))
@@ -295,6 +297,9 @@ namespace XmlSplitter.Code
             }
             catch
             {
+                // Открытые файлы закрываются и при ошибке
+                reader?.Close();
+                partFiles.ForEach(x => x.Close());
                 return false;
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 using Xunit;
 using XmlSplitter.Code;
@@ -98,6 +99,22 @@ namespace XmlSplitter.Tests
             Assert.Empty(doc.Descendants("SpatialData"));
             Assert.Empty(doc.Descendants("Bounds"));
             Assert.Single(doc.Descendants("CadastralBlock"));
+        }
+
+        [Fact]
+        public void SplitEndsWhenOnlyWhitespaceFollowsTheLastRecord()
+        {
+            // Игнорируемый раздел после последнего участка не закрыт в блоке: после участка остаётся только перевод строки
+            var file = new XmlFile(Write("tail.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" +
+                "<?xml-stylesheet type=\"text/xsl\" href=\"https://portal.rosreestr.ru/xsl/GKN/KPT/10/common.xsl\"?>\n" +
+                $"<KPT><Parcels>\n<Parcel>1</Parcel>\n<Bounds><Bound>{new string('ж', 1500)}</Bound></Bounds>\n</Parcels></KPT>\n"));
+            var task = Task(file, "Parcels");
+            var result = false;
+            var thread = new Thread(() => result = file.SplitBySplitter(Path.Combine(_Dir, "out"), task, ProcessSplitDialog.GetIgnoreTags(task, file.SplitTasks, file.TypeName))) { IsBackground = true };
+            thread.Start();
+
+            Assert.True(thread.Join(10000) && result);
+            Assert.Single(XDocument.Load(Path.Combine(_Dir, "out", "tail_Parcels.xml")).Descendants("Parcel"));
         }
 
         [Fact]
