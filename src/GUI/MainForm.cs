@@ -123,19 +123,21 @@ namespace XmlSplitter.GUI
                     return;
                 }
 
-                var dlg = new ProcessAddFileDialog(tbFile.Text);
-                dlg.ShowDialog();
-
-                if (dlg.DialogResult != DialogResult.OK)
+                using (var dlg = new ProcessAddFileDialog(tbFile.Text))
                 {
-                    // Cancelling the load dialog also re-enters this handler with empty text, so
-                    // no half-loaded file stays shown.
-                    tbFile.Text = String.Empty;
-                    UpdateOkButton();
-                    return;
-                }
+                    dlg.ShowDialog();
 
-                _XmlFile = dlg.XmlFile;
+                    if (dlg.DialogResult != DialogResult.OK)
+                    {
+                        // Cancelling the load dialog also re-enters this handler with empty text, so
+                        // no half-loaded file stays shown.
+                        tbFile.Text = String.Empty;
+                        UpdateOkButton();
+                        return;
+                    }
+
+                    _XmlFile = dlg.XmlFile;
+                }
 
                 // Setting labType raises labType_TextChanged, which enables or disables the
                 // settings group for the new type.
@@ -182,18 +184,20 @@ namespace XmlSplitter.GUI
                     // would drop every task that shares it.
                     var otherList = ((List<SplitTask>)bs.List).Where(x => x.Title != task.Title).Select(x => x.Splitter);
 
-                    var dlg = new SplitterSettingsDialog(otherList, task, _XmlFile.XmlType);
-                    dlg.ShowDialog();
-
-                    if (dlg.DialogResult != DialogResult.OK)
+                    using (var dlg = new SplitterSettingsDialog(otherList, task, _XmlFile.XmlType))
                     {
-                        return;
-                    }
+                        dlg.ShowDialog();
 
-                    // Only these two values are copied back from the dialog. The task keeps its
-                    // other fields.
-                    task.ToDevide = dlg._SplitterSettings.ToDevide;
-                    task.CountPerFile = dlg._SplitterSettings.CountPerFile;
+                        if (dlg.DialogResult != DialogResult.OK)
+                        {
+                            return;
+                        }
+
+                        // Only these two values are copied back from the dialog. The task keeps its
+                        // other fields.
+                        task.ToDevide = dlg._SplitterSettings.ToDevide;
+                        task.CountPerFile = dlg._SplitterSettings.CountPerFile;
+                    }
 
                     grid.Refresh();
                 }
@@ -241,8 +245,10 @@ namespace XmlSplitter.GUI
             Settings.Default.LastFolder = dlg.SelectedPath;
             Settings.Default.Save();
 
-            var pd = new ProcessSplitDialog(dlg.SelectedPath, _XmlFile, list);
-            pd.ShowDialog();
+            using (var pd = new ProcessSplitDialog(dlg.SelectedPath, _XmlFile, list))
+            {
+                pd.ShowDialog();
+            }
         }
 
         private void CheckUncheckAll_Click(object sender, EventArgs e)
